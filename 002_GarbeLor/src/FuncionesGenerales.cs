@@ -21,11 +21,8 @@ using System.Diagnostics;
 using System.Threading;
 using System.Globalization;
 using ManagementLicenses;
-using Company.Layer;
 using Microsoft.Win32;
-using Company.Layer.DALFactory;
 using MySql.Data.MySqlClient;
-using DfsPluginsManagement;
 
 namespace GarbeLor
 {
@@ -862,7 +859,7 @@ namespace GarbeLor
             // false.
             ModuleAccess moduleAccess = new ModuleAccess();
             moduleAccess.AccederModulo(modulo, verFormulario);
-            if (moduleAccess.Estado == ModuleAccess.ESTADO.LICENCIA_ACTIVA || moduleAccess.Estado == ModuleAccess.ESTADO.DEMO_ACTIVA || moduleAccess.Estado == ModuleAccess.ESTADO.DEMO_NUEVA) // licencia activa o demo activa
+            if (moduleAccess.Estado == ModuleAccess.ESTADO.ACTIVADO || moduleAccess.Estado == ModuleAccess.ESTADO.PRUEBA || moduleAccess.Estado == ModuleAccess.ESTADO.GRATIS) // licencia activa o demo activa
                 return true;
             return false;
         }

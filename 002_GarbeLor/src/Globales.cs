@@ -98,11 +98,12 @@ namespace GarbeLor
         
         public static readonly string RUTA_DIRECTORIO_CONFIG = Application.StartupPath + "\\Config";
         /// <summary>
-        /// Removes the last \DFS segment from the startup path and appends \LBS\Config, so
-        /// C:\App\DFS becomes C:\App\LBS\Config. The startup path must contain \DFS: otherwise
-        /// LastIndexOf returns -1 and Remove throws during type initialization.
+        /// Removes the last DFS segment (the platform's directory separator followed by DFS) from
+        /// the startup path and appends \LBS\Config, so C:\App\DFS becomes C:\App\LBS\Config. The
+        /// startup path must contain that segment: otherwise LastIndexOf returns -1 and Remove
+        /// throws during type initialization.
         /// </summary>
-        public static readonly string RUTA_DIRECTORIO_CONFIG_LBS = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\DFS"), 4) + "\\LBS\\Config";
+        public static readonly string RUTA_DIRECTORIO_CONFIG_LBS = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar + "DFS"), 4) + "\\LBS\\Config";
 
         public static bool devicePosPrinterOpen = false;
         public static bool devicePosPrinterSecondOpen = false;

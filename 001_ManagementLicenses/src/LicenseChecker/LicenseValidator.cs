@@ -30,7 +30,7 @@ namespace LicenseChecker
         private const int TIMER_CONEXION_SERVIDOR = 20;
         private const int TIMER_CONEXION_CLIENTE = 20;
         private const int PUERTO_Tx_Rx = 20248;
-        private const string IP_SERVIDOR = "203.0.113.10";
+        private static readonly string IP_SERVIDOR = System.Configuration.ConfigurationManager.AppSettings["IP_SERVIDOR_LICENCIAS"] ?? "203.0.113.10";
 
         #endregion
 

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DFS.Tests
+{
+    /// <summary>
+    /// Shared helpers: registry clean-up, the application log and the windows the code opens.
+    /// </summary>
+    public static class Comun
+    {
+        public static readonly string[] ClavesLicencia = { "Winplux", "DFS_MTT", "DFS_LST", "DFS_DLD", "TLC", "DFS", "DFS_LIST", "DFS_MULTITIENDA", "DLD" };
+
+        public static void BorrarRegistro()
+        {
+            foreach (string clave in ClavesLicencia)
+                Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\" + clave, false);
+        }
+
+        public static string RutaLog
+        {
+            get { return Path.Combine(Path.Combine(Application.StartupPath, "Logs"), "logAplicacion.log"); }
+        }
+
+        public static string LeerLog()
+        {
+            return File.Exists(RutaLog) ? File.ReadAllText(RutaLog) : string.Empty;
+        }
+
+        /// <summary>
+        /// Runs accion on the first open form of type T, from a timer of the calling thread, so it
+        /// works inside the modal loop of ShowDialog.
+        /// </summary>
+        public static Timer AlAbrirse<T>(Action<T> accion) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                accion(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        public static Control Buscar(Control padre, string nombre)
+        {
+            return padre.Controls.Find(nombre, true).FirstOrDefault();
+        }
+    }
+}
