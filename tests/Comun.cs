@@ -33,21 +33,41 @@ namespace DFS.Tests
         }
 
         /// <summary>
-        /// Runs accion on the first open form of type T, from a timer of the calling thread, so it
-        /// works inside the modal loop of ShowDialog.
+        /// Runs accion on the first visible open form of type T, from a timer of the calling
+        /// thread, so it works inside the modal loop of ShowDialog. A failure closes the form and
+        /// is kept for Comprobar.
         /// </summary>
-        public static Timer AlAbrirse<T>(Action<T> accion) where T : Form
+        public static Vigilante AlAbrirse<T>(Action<T> accion) where T : Form
         {
+            Vigilante vigilante = new Vigilante();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Stop();
-                accion(form);
+                try
+                {
+                    accion(form);
+                }
+                catch (Exception ex)
+                {
+                    vigilante.Error = ex;
+                    form.Close();
+                }
             };
             timer.Start();
-            return timer;
+            return vigilante;
+        }
+
+        public class Vigilante
+        {
+            public Exception Error;
+
+            public void Comprobar()
+            {
+                if (Error != null) throw new Exception("En la ventana: " + Error.Message, Error);
+            }
         }
 
         public static Control Buscar(Control padre, string nombre)
