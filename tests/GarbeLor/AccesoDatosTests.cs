@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using GarbeLor;
+using Xunit;
+
+namespace DFS.Tests.GarbeLor
+{
+    public class AccesoDatosTests : IDisposable
+    {
+        public AccesoDatosTests() { Bd.Vaciar(); }
+
+        public void Dispose() { Bd.Vaciar(); }
+
+        [Fact]
+        public void EjecutaConsultasYComandosConParametros()
+        {
+            IDbConnection con = AccesoDatosGenerico.Connection;
+            Assert.Equal(ConnectionState.Open, con.State);
+
+            IDbCommand insertar = AccesoDatosGenerico.CreateCommand(con, AccesoDatosGenerico.AdaptarSentenciaProveedor("insert into dat_tienda (IdEmpresa, IdTienda, Nombre) values (@IdEmpresa, @IdTienda, @Nombre)"));
+            AccesoDatosGenerico.AddParametro(insertar, "@IdEmpresa", "1", DbType.Int32);
+            AccesoDatosGenerico.AddParametro(insertar, "@IdTienda", 901);
+            AccesoDatosGenerico.AddParametro(insertar, "@Nombre", "Tienda centro", DbType.String);
+            Assert.Equal(1, AccesoDatosGenerico.EjecutaNonQuery(con, insertar));
+
+            IDbCommand leer = AccesoDatosGenerico.CreateCommand(con, AccesoDatosGenerico.AdaptarSentenciaProveedor("select Nombre from dat_tienda where IdTienda = @IdTienda"));
+            AccesoDatosGenerico.AddParametro(leer, "@IdTienda", 901);
+            Assert.Equal("Tienda centro", AccesoDatosGenerico.EjecutaScalar(con, leer));
+
+            DataSet ds = AccesoDatosGenerico.EjecutaQuery(con, "select IdTienda, Nombre from dat_tienda");
+            Assert.Equal(901, Convert.ToInt32(ds.Tables[0].Rows[0]["IdTienda"]));
+            Assert.Equal(1L, Convert.ToInt64(AccesoDatosGenerico.EjecutaScalar(con, "select count(*) from dat_tienda")));
+            Assert.Equal(1, AccesoDatosGenerico.EjecutaNonQuery(con, "delete from dat_tienda"));
+
+            Assert.InRange(AccesoDatosGenerico.ObtenerFechaBD(con), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+        }
+
+        [Fact]
+        public void ElAdaptadorGuardaLasFilasNuevas()
+        {
+            IDbConnection con = AccesoDatosGenerico.Connection;
+            DbDataAdapter da = AccesoDatosGenerico.CreateDataAdapter("select IdEmpresa, IdTienda, Nombre from dat_tienda", con);
+            DataSet ds = new DataSet();
+            da.Fill(ds, "dat_tienda");
+            ds.Tables["dat_tienda"].Rows.Add(1, 902, "Tienda norte");
+            da.Update(ds, "dat_tienda");
+
+            Assert.Equal("Tienda norte", Bd.Valor("select Nombre from dat_tienda where IdTienda = @p0", 902));
+            DataSet leido = AccesoDatosGenerico.EjecutaQuery(con, new DataSet(), "dat_tienda", "select Nombre from dat_tienda");
+            Assert.Equal("Tienda norte", leido.Tables["dat_tienda"].Rows[0]["Nombre"]);
+        }
+
+        [Fact]
+        public void ErroresDeConexionYDeProveedor()
+        {
+            AbrirConexionException error = Assert.Throws<AbrirConexionException>(() =>
+                AccesoDatosGenerico.CreateConnection(null, "provider=Provider MySQL;server=127.0.0.1;port=3306;user id=user;password=mala"));
+            Assert.Equal("No se puede conectar con el servidor de base de datos", error.Message);
+
+            Exception proveedor = Assert.Throws<Exception>(() =>
+                AccesoDatosGenerico.CreateConnection(null, "provider=Provider Otro;server=127.0.0.1;port=3306;user id=user;password=YOUR_PASSWORD"));
+            Assert.Equal("Proveedor de base de datos incorrecto", proveedor.Message);
+        }
+
+        [Fact]
+        public void EncriptarPassword_DaElMD5EnBase64()
+        {
+            Assert.Equal("gdyb21LQTcIANtvYMT7QVQ==", AccesoDatosGenerico.EncriptarPassword("1234"));
+        }
+    }
+}
