@@ -14,10 +14,10 @@ namespace DFS.Tests.GarbeLor
 
         public static int Ejecutar(string sql, params object[] valores)
         {
-            return Ejecutar(Cadena, sql, valores);
+            return EjecutarEn(Cadena, sql, valores);
         }
 
-        public static int Ejecutar(string cadena, string sql, params object[] valores)
+        public static int EjecutarEn(string cadena, string sql, params object[] valores)
         {
             using (MySqlConnection con = new MySqlConnection(cadena))
             using (MySqlCommand cmd = new MySqlCommand(sql, con))
@@ -49,8 +49,8 @@ namespace DFS.Tests.GarbeLor
 
         public static void Usuario(int id, string nombre, string password, string perfil, object idVendedor, int vendedorUnico, object idioma)
         {
-            Ejecutar("insert into sys_seg_usuario (IdEmpresa, IdUsuario, NombreUsuario, Password, IdPerfilSeguridad, IdVendedorUnico, VendedorUnico, IdiomaVendedor, CalculoCambio, IdDivisa) values (1, @p0, @p1, @p2, @p3, @p4, @p5, @p6, 1, 2)",
-                id, nombre, password, perfil, idVendedor, vendedorUnico, idioma);
+            Ejecutar("insert into sys_seg_usuario (IdEmpresa, IdUsuario, NombreUsuario, Password, IdPerfilSeguridad, IdVendedorUnico, VendedorUnico, IdiomaVendedor, CalculoCambio, IdDivisa) values (@p7, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)",
+                id, nombre, password, perfil, idVendedor, vendedorUnico, idioma, 1, 2);
         }
     }
 }
