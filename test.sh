@@ -8,7 +8,7 @@ bash scripts/basedatos.sh
 dotnet build DFS.sln -nologo -v q
 salida=$(mktemp)
 set +e
-xvfb-run -a mono tests/bin/DFS/xunit.console.exe tests/bin/DFS/DFS.Tests.dll -noshadow "$@" | tee "$salida"
+timeout 1500 xvfb-run -a mono tests/bin/DFS/xunit.console.exe tests/bin/DFS/DFS.Tests.dll -noshadow "$@" | tee "$salida"
 codigo=${PIPESTATUS[0]}
 set -e
 resumen=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' "$salida" | tail -1 | tr -dc '0-9 ')
