@@ -189,6 +189,45 @@ namespace DFS.Tests.GarbeLor
             }
         }
 
+        private static string Elegir(string fichero)
+        {
+            Comun.Vigilante v = Comun.AlAbrirse<Form>(f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = fichero;
+                ((Button)f.Controls.OfType<Button>().First(b => b.Text == "Open")).PerformClick();
+            });
+            string archivo = FuncionesGenerales.CargarFicheroBaseDatosDump();
+            v.Comprobar();
+            return archivo;
+        }
+
+        [Fact]
+        public void CargarFicheroBaseDatosDump_SoloAceptaCopiasDeMysqldump()
+        {
+            string copia = Path.Combine(Path.GetTempPath(), "copia.sql"), otro = Path.Combine(Path.GetTempPath(), "otro.sql");
+            File.WriteAllText(copia, "-- MySQL dump 10.13\n");
+            File.WriteAllText(otro, "select 1;\n");
+            try
+            {
+                Assert.Equal(copia, Elegir(copia));
+
+                string aviso = null;
+                Comun.Vigilante v = Comun.AlAbrirse<CustomMessageBox>(f =>
+                {
+                    aviso = Comun.Buscar(f, "lblMensaje").Text;
+                    ((Button)Comun.Buscar(f, "btnAceptar")).PerformClick();
+                });
+                Assert.Equal("", Elegir(otro));
+                v.Comprobar();
+                Assert.Equal("El fichero no es una copia de seguridad válida", aviso);
+            }
+            finally
+            {
+                File.Delete(copia);
+                File.Delete(otro);
+            }
+        }
+
         [Fact]
         public void FechasPersas()
         {
