@@ -19,25 +19,23 @@ namespace DFS.Tests.GarbeLor
 
         public static int EjecutarEn(string cadena, string sql, params object[] valores)
         {
+            return (int)Lanzar(cadena, sql, valores, cmd => cmd.ExecuteNonQuery());
+        }
+
+        public static object Valor(string sql, params object[] valores)
+        {
+            return Lanzar(Cadena, sql, valores, cmd => cmd.ExecuteScalar());
+        }
+
+        private static object Lanzar(string cadena, string sql, object[] valores, System.Func<MySqlCommand, object> ejecutar)
+        {
             using (MySqlConnection con = new MySqlConnection(cadena))
             using (MySqlCommand cmd = new MySqlCommand(sql, con))
             {
                 for (int i = 0; i < valores.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, valores[i]);
                 con.Open();
-                return cmd.ExecuteNonQuery();
-            }
-        }
-
-        public static object Valor(string sql, params object[] valores)
-        {
-            using (MySqlConnection con = new MySqlConnection(Cadena))
-            using (MySqlCommand cmd = new MySqlCommand(sql, con))
-            {
-                for (int i = 0; i < valores.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, valores[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
+                return ejecutar(cmd);
             }
         }
 
