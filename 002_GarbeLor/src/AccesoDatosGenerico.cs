@@ -1104,7 +1104,9 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
             }
             else if (Globales.Config.CadenaConexion.Provider == provider_mysql)
             {
-                MySqlParameter parametroMySql = new MySqlParameter(nombre, tipo);
+                MySqlParameter parametroMySql = new MySqlParameter();
+                parametroMySql.ParameterName = nombre;
+                parametroMySql.DbType = tipo;
                 parametroMySql.SourceColumn = nombre;
                 ((MySqlCommand)objectCmd).Parameters.Add(parametroMySql);
             }

@@ -52,6 +52,25 @@ namespace DFS.Tests.GarbeLor
         }
 
         [Fact]
+        public void ElAdaptadorActualizaConParametrosTipados()
+        {
+            IDbConnection con = AccesoDatosGenerico.Connection;
+            AccesoDatosGenerico.EjecutaNonQuery(con, "create temporary table tmp_precio (Id int primary key, Precio decimal(8,2))");
+            AccesoDatosGenerico.EjecutaNonQuery(con, "insert into tmp_precio values (1, 0)");
+            DbDataAdapter da = AccesoDatosGenerico.CreateDataAdapter("select Id, Precio from tmp_precio", con, false);
+            da.UpdateCommand = (DbCommand)AccesoDatosGenerico.CreateCommand(con, "update tmp_precio set Precio = @Precio where Id = @Id");
+            AccesoDatosGenerico.AddParametro(da.UpdateCommand, "Precio", DbType.Decimal);
+            AccesoDatosGenerico.AddParametro(da.UpdateCommand, "Id", DbType.Int32);
+            DataTable tabla = new DataTable();
+            da.Fill(tabla);
+            tabla.Rows[0]["Precio"] = 3.15m;
+            da.Update(tabla);
+
+            Assert.Equal(3.15m, AccesoDatosGenerico.EjecutaScalar(con, "select Precio from tmp_precio"));
+            AccesoDatosGenerico.EjecutaNonQuery(con, "drop temporary table tmp_precio");
+        }
+
+        [Fact]
         public void ErroresDeConexionYDeProveedor()
         {
             AbrirConexionException error = Assert.Throws<AbrirConexionException>(() =>

@@ -101,6 +101,10 @@ namespace DFS.Tests.ManagementLicenses
             Privado("EscribirRegistroEncriptado", "Winplux", "MX", DateTime.Now.AddDays(1).ToString("yyyy/MM/dd"));
             Assert.Equal(325, new ModuleAccess().AccederModulo("DFS_DLD", false).codigoError);
 
+            Privado("EscribirRegistroEncriptado", "Winplux", "MX", DateTime.Now.AddDays(-10).ToString("yyyy/MM/dd"));
+            Privado("EscribirRegistroEncriptado", "DFS_DLD", "keycode", "DFS_DLD101");
+            Assert.Equal(ModuleAccess.ESTADO.PRUEBA, new ModuleAccess().AccederModulo("DFS_DLD", false).estadoModulo);
+
             Privado("EscribirRegistroEncriptado", "DFS_MTT", "keycode", "DFS_LST100");
             Assert.Equal(335, new ModuleAccess().AccederModulo("DFS_MTT", false).codigoError);
 
@@ -124,7 +128,7 @@ namespace DFS.Tests.ManagementLicenses
             dfs.SetValue("date", "2");
             dfs.SetValue("otro", "3");
             dfs.Close();
-            foreach (string clave in new[] { "DFS_LIST", "DFS_MULTITIENDA", "DLD" })
+            foreach (string clave in new[] { "DFS_LIST", "DLD" })
                 Registry.LocalMachine.CreateSubKey("SOFTWARE\\" + clave).Close();
 
             Assert.True(ModuleAccess.BorrarClavesAntiguas());
@@ -133,6 +137,7 @@ namespace DFS.Tests.ManagementLicenses
             Assert.Equal(new[] { "otro" }, dfs.GetValueNames());
             foreach (string clave in new[] { "DFS_LIST", "DFS_MULTITIENDA", "DLD" })
                 Assert.Null(Registry.LocalMachine.OpenSubKey("SOFTWARE\\" + clave));
+            Assert.True(ModuleAccess.BorrarClavesAntiguas());
         }
 
         [Fact]

@@ -617,7 +617,7 @@ namespace ManagementLicenses
             try
             {
                 RegistryKey boot = Registry.LocalMachine;
-                boot.DeleteSubKeyTree("SOFTWARE\\" + nombre);
+                boot.DeleteSubKeyTree("SOFTWARE\\" + nombre, false);
             }
             catch (ExceptionMessage e)
             {
@@ -706,7 +706,7 @@ namespace ManagementLicenses
                     else
                     {
                         if (estado == Convert.ToInt32(ESTADO.GRATIS))
-                            SetEstado = ESTADO.PRUEBA;
+                            estado = Convert.ToInt32(ESTADO.PRUEBA);
 
                         if (estado == Convert.ToInt32(ESTADO.PRUEBA))
                         {
