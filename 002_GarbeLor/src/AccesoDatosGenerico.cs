@@ -108,7 +108,7 @@ namespace GarbeLor
             }
             catch
             {
-                return System.Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
+                return System.Convert.ToDateTime(DateTime.Now.ToString());
             }
         }
 
@@ -120,9 +120,9 @@ namespace GarbeLor
         /// <returns>Conexión a la BD</returns>
         public static IDbConnection CreateConnection(IDbConnection con)
         {
+            string proveedor = Globales.Config.CadenaConexion.Provider;
             try
             {
-                string proveedor = Globales.Config.CadenaConexion.Provider;
 
                 if (con != null)
                 {
@@ -172,6 +172,8 @@ namespace GarbeLor
              }
             catch (Exception error)
             {
+                // Si no se pudo crear la conexión, la configuración recupera el proveedor quitado arriba
+                Globales.Config.CadenaConexion.Provider = proveedor;
                 throw error; 
             }
         }
@@ -389,10 +391,8 @@ namespace GarbeLor
                 // a partir de la sentencia que se haya ejecutado
                 SqlCommandBuilder cb = new SqlCommandBuilder(da);
 
-                // Asignar como comandos de actualizar, borrar e insertar, los que se han creado a través de la propiedad CommandBuilder
-                da.UpdateCommand = cb.GetUpdateCommand();
-                da.DeleteCommand = cb.GetDeleteCommand();
-                da.InsertCommand = cb.GetInsertCommand();
+                // Sin sentencia todavía, el CommandBuilder creará los comandos de actualizar, borrar e insertar
+                // cuando se actualice, a partir del SelectCommand que se le asigne
 
                 return da;
             }
@@ -404,10 +404,8 @@ namespace GarbeLor
                 // a partir de la sentencia que se haya ejecutado                   
                 OleDbCommandBuilder cb = new OleDbCommandBuilder(da);
 
-                // Asignar como comandos de actualizar, borrar e insertar, los que se han creado a través de la propiedad CommandBuilder
-                da.UpdateCommand = cb.GetUpdateCommand();
-                da.DeleteCommand = cb.GetDeleteCommand();
-                da.InsertCommand = cb.GetInsertCommand();
+                // Sin sentencia todavía, el CommandBuilder creará los comandos de actualizar, borrar e insertar
+                // cuando se actualice, a partir del SelectCommand que se le asigne
 
                 return da;
             }
@@ -419,10 +417,8 @@ namespace GarbeLor
                 // a partir de la sentencia que se haya ejecutado                   
                 OdbcCommandBuilder cb = new OdbcCommandBuilder(da);
 
-                // Asignar como comandos de actualizar, borrar e insertar, los que se han creado a través de la propiedad CommandBuilder
-                da.UpdateCommand = cb.GetUpdateCommand();
-                da.DeleteCommand = cb.GetDeleteCommand();
-                da.InsertCommand = cb.GetInsertCommand();
+                // Sin sentencia todavía, el CommandBuilder creará los comandos de actualizar, borrar e insertar
+                // cuando se actualice, a partir del SelectCommand que se le asigne
 
                 return da;
             }
@@ -434,10 +430,8 @@ namespace GarbeLor
                 // a partir de la sentencia que se haya ejecutado                   
                 MySqlCommandBuilder cb = new MySqlCommandBuilder(da);
 
-                // Asignar como comandos de actualizar, borrar e insertar, los que se han creado a través de la propiedad CommandBuilder
-                da.UpdateCommand = cb.GetUpdateCommand();
-                da.DeleteCommand = cb.GetDeleteCommand();
-                da.InsertCommand = cb.GetInsertCommand();
+                // Sin sentencia todavía, el CommandBuilder creará los comandos de actualizar, borrar e insertar
+                // cuando se actualice, a partir del SelectCommand que se le asigne
 
                 return da;
             }
@@ -624,15 +618,16 @@ namespace GarbeLor
         /// <returns>DataSet con los datos obtenidos</returns>
         public static DataSet EjecutaQuery(IDbConnection con, DataSet ds, string nomtabla, string sql)
         {
+            bool conexionPropia = con == null;
+            IDbCommand dc = null;
+            DbDataAdapter da = null;
             try
             {
                 // Si la conexión estuviera abierta se adopta, si es null, la crea
                 con = CreateConnection(con);
 
                 // Crear el comando a ejecutar
-                IDbCommand dc = CreateCommand();
-
-                DbDataAdapter da;
+                dc = CreateCommand();
 
                 // Asignar el tipo de datasource en función del tipo definido en el fichero de configuración.
                 // Sólo podrá ser SqlClient, OleDb, Odbc o MySQL
@@ -676,10 +671,18 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
             }
             catch (Exception error)
             {
-                // Devolver un dataset con una tabla a null --> Prevenir problemas utilizándolo en otros sitios 
-                ds.Tables.Add();
+                // Devolver un dataset con una tabla vacía con el nombre pedido --> Prevenir problemas utilizándolo en otros sitios 
+                if (!ds.Tables.Contains(nomtabla))
+                    ds.Tables.Add(nomtabla);
                 Log.EscribirError(error.StackTrace, error.Message);
                 CustomMessageBox.Show(error.Message, AccesoMensajes.ObtenerTraduccion("Titulo_Aplicacion"));
+            }
+            finally
+            {
+                // El adaptador y el comando se liberan siempre; la conexión, sólo si se ha creado aquí por venir a null
+                if (da != null) da.Dispose();
+                if (dc != null) dc.Dispose();
+                if (conexionPropia && con != null) con.Dispose();
             }
 
             // Devolver el dataset con el resultado después de haberlo rellenado a través del adaptador
@@ -698,15 +701,16 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
             // Declarar un dataset que será devuelto
             DataSet ds = new DataSet();
+            bool conexionPropia = con == null;
+            IDbCommand dc = null;
+            DbDataAdapter da = null;
 
             try
             {
                 // Si la conexión estuviera abierta se adopta, si es null, la crea
                 con = CreateConnection(con);
                 // Crear el comando a ejecutar
-                IDbCommand dc = CreateCommand();
-
-                DbDataAdapter da;
+                dc = CreateCommand();
 
                 // Crear el adaptador en función del proveedor definido en el fichero de configuración
                 switch (Globales.Config.CadenaConexion.Provider)
@@ -754,6 +758,13 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 ds.Tables.Add();
                 Log.EscribirError(error.StackTrace, error.Message);
                 throw error;
+            }
+            finally
+            {
+                // El adaptador y el comando se liberan siempre; la conexión, sólo si se ha creado aquí por venir a null
+                if (da != null) da.Dispose();
+                if (dc != null) dc.Dispose();
+                if (conexionPropia && con != null) con.Dispose();
             }
         
             return ds;
@@ -842,13 +853,15 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
             // Declarar el resultado
             object obj = 0;
+            bool conexionPropia = con == null;
+            IDbCommand comando = null;
 
             try
             {
                 // Si la conexión estuviera abierta se adopta, si es null, la crea
                 con = CreateConnection(con);
                 // Crear el comando a ejecutar
-                IDbCommand comando = CreateCommand();
+                comando = CreateCommand();
 
                 // Asignar la conexión en la que se va a ejecutar el comando
                 comando.Connection = con;
@@ -872,6 +885,13 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 Log.EscribirError(error.StackTrace, error.Message);
 
                 CustomMessageBox.Show(error.Message, AccesoMensajes.ObtenerTraduccion("Titulo_Aplicacion"));
+                throw error;
+            }
+            finally
+            {
+                // El comando se libera siempre; la conexión, sólo si se ha creado aquí por venir a null
+                if (comando != null) comando.Dispose();
+                if (conexionPropia && con != null) con.Dispose();
             }
 
             // Devolver el objeto obtenidio
@@ -891,6 +911,7 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
             // Declarar el resultado
             object obj = 0;
+            bool conexionPropia = con == null;
 
             try
             {
@@ -912,6 +933,12 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 Log.EscribirError(error.StackTrace, error.Message);
 
                 CustomMessageBox.Show(error.Message, AccesoMensajes.ObtenerTraduccion("Titulo_Aplicacion"));
+                throw error;
+            }
+            finally
+            {
+                // La conexión se cierra sólo si se ha creado aquí por venir a null; el comando es del llamante
+                if (conexionPropia && con != null) con.Dispose();
             }
             // Devolver el objeto resultado de la operación
             return obj;
@@ -931,13 +958,15 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
             // Declarar el resultado
             int respuesta;
+            bool conexionPropia = con == null;
+            IDbCommand comando = null;
 
             try
             {
                 // Si la conexión estuviera abierta se adopta, si es null, la crea
                 con = CreateConnection(con);
                 // Crear el comando a ejecutar
-                IDbCommand comando = CreateCommand();
+                comando = CreateCommand();
                 // Asignar la conexión en la que se va a ejecutar el comando
                 comando.Connection = con;
                 // Indicar el tipo de comando a ejecutar
@@ -964,6 +993,12 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
                 throw error;
             }
+            finally
+            {
+                // El comando se libera siempre; la conexión, sólo si se ha creado aquí por venir a null
+                if (comando != null) comando.Dispose();
+                if (conexionPropia && con != null) con.Dispose();
+            }
 
             // Devolver el número de filas afectadas por la ejecución del comando
             return respuesta;
@@ -982,6 +1017,7 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
 
             // Declarar el resultado
             int respuesta;
+            bool conexionPropia = con == null;
 
             try
             {
@@ -1004,6 +1040,11 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 Log.EscribirError(error.StackTrace, error.Message);
 
                 CustomMessageBox.Show(error.Message, AccesoMensajes.ObtenerTraduccion("Titulo_Aplicacion"));
+            }
+            finally
+            {
+                // La conexión se cierra sólo si se ha creado aquí por venir a null; el comando es del llamante
+                if (conexionPropia && con != null) con.Dispose();
             }
 
             // Devolver el número de filas afectadas por la sentencia ejecutada

@@ -1,11 +1,12 @@
 /*
  * Wraps the executable's configuration: the MySQL connection string and the named appSettings
- * values. The properties read and write ConfigurationManager.AppSettings in memory, and nothing
- * reaches the file until Guardar copies every in-memory key into the opened exe configuration and
- * rewrites the connection string section. Boolean settings are stored as "1" and "0", so any other
- * text, or a missing key, reads as false.
+ * values. The properties read and write a writable copy of ConfigurationManager.AppSettings (the
+ * runtime collection is read-only) in memory, and nothing reaches the file until Guardar copies
+ * every in-memory key into the opened exe configuration and rewrites the connection string section.
+ * Boolean settings are stored as "1" and "0", so any other text, or a missing key, reads as false.
  */
 using System;
+using System.Collections.Specialized;
 using System.Configuration;
 using MySql.Data.MySqlClient;
 
@@ -20,6 +21,10 @@ namespace GarbeLor
         /// </summary>
         private MySqlConnectionStringBuilder _cadenaConexion = new MySqlConnectionStringBuilder(cadena);
         static string cadena = ConfigurationManager.ConnectionStrings["cnnString"].ConnectionString;
+        /// <summary>
+        /// Shared by every instance, as the runtime collection it copies.
+        /// </summary>
+        static NameValueCollection appSettings = new NameValueCollection(ConfigurationManager.AppSettings);
 
         #region propiedades
         /// <summary>
@@ -35,33 +40,33 @@ namespace GarbeLor
         {
             get
             {
-                return ConfigurationManager.AppSettings["personal_translate"] == "1";
+                return appSettings["personal_translate"] == "1";
             }
             set
             {
-                ConfigurationManager.AppSettings["personal_translate"] = value ? "1" : "0";
+                appSettings["personal_translate"] = value ? "1" : "0";
             }
         }
         public string FicheroTraduccion
         {
             get 
             {
-                return ConfigurationManager.AppSettings["custom"];
+                return appSettings["custom"];
             }
             set
             {
-                ConfigurationManager.AppSettings["custom"] = value;
+                appSettings["custom"] = value;
             }
         }
         public bool MultiTienda
         {
             get
             {
-                return ConfigurationManager.AppSettings["multitienda"] == "1";
+                return appSettings["multitienda"] == "1";
             }
             set
             {
-                ConfigurationManager.AppSettings["multitienda"] = value ? "1" : "0";
+                appSettings["multitienda"] = value ? "1" : "0";
             }
         }
         public string CompanyLogo
@@ -70,33 +75,33 @@ namespace GarbeLor
             {
                 // A missing key gives null. The setter calls ToString on the value, so assigning
                 // null throws NullReferenceException.
-                return Convert.ToString(ConfigurationManager.AppSettings["CompanyLogo"]);                
+                return Convert.ToString(appSettings["CompanyLogo"]);                
             }
             set
             {
-                ConfigurationManager.AppSettings["CompanyLogo"] = value.ToString();
+                appSettings["CompanyLogo"] = value.ToString();
             }
         }
         public string FechaOrigenListados
         {
             get
             {                
-                return ConfigurationManager.AppSettings["DateStartListing"];
+                return appSettings["DateStartListing"];
             }
             set
             {
-                ConfigurationManager.AppSettings["DateStartListing"] = value;
+                appSettings["DateStartListing"] = value;
             }
         }
         public string RutaLog
         {
             get
             {
-                return ConfigurationManager.AppSettings["LogPath"];
+                return appSettings["LogPath"];
             }
             set
             {
-                ConfigurationManager.AppSettings["LogPath"] = value;
+                appSettings["LogPath"] = value;
             }
         }
         /// <summary>
@@ -106,33 +111,33 @@ namespace GarbeLor
         {
             get
             {
-                return ConfigurationManager.AppSettings["numMaxLogs"];
+                return appSettings["numMaxLogs"];
             }
             set
             {
-                ConfigurationManager.AppSettings["numMaxLogs"] = value;
+                appSettings["numMaxLogs"] = value;
             }
         }
         public string TamanioMaxFichLog
         {
             get
             {
-                return ConfigurationManager.AppSettings["TamanioMaxFichLog"];
+                return appSettings["TamanioMaxFichLog"];
             }
             set
             {
-                ConfigurationManager.AppSettings["TamanioMaxFichLog"] = value;
+                appSettings["TamanioMaxFichLog"] = value;
             }
         }
         public bool PitidosAplicacion
         {
             get
             {
-                return ConfigurationManager.AppSettings["AppManBeep"] == "1";
+                return appSettings["AppManBeep"] == "1";
             }
             set
             {
-                ConfigurationManager.AppSettings["AppManBeep"] = value ? "1" : "0";
+                appSettings["AppManBeep"] = value ? "1" : "0";
             }
         }
         public string FrecuenciaPitidos
@@ -141,60 +146,73 @@ namespace GarbeLor
             {
                 // Reading a missing frequency stores the default 3000 in memory, so later reads
                 // return that same value.
-                if (ConfigurationManager.AppSettings["BeepFrecuency"] == null)
-                    ConfigurationManager.AppSettings["BeepFrecuency"] = "3000";
-                return ConfigurationManager.AppSettings["BeepFrecuency"];
+                if (appSettings["BeepFrecuency"] == null)
+                    appSettings["BeepFrecuency"] = "3000";
+                return appSettings["BeepFrecuency"];
             }
             set
             {
-                ConfigurationManager.AppSettings["BeepFrecuency"] = value.ToString();
+                appSettings["BeepFrecuency"] = value.ToString();
             }
         }
         public string RutaTeclado
         {
             get
             {
-                return ConfigurationManager.AppSettings["TouchScreenKeyboard_Path"];
+                return appSettings["TouchScreenKeyboard_Path"];
             }
             set
             {
-                ConfigurationManager.AppSettings["TouchScreenKeyboard_Path"] = value.ToString();
+                appSettings["TouchScreenKeyboard_Path"] = value.ToString();
             }
         }
         public string RutaConfigComunicaciones
         {
             get
             {
-                return ConfigurationManager.AppSettings["CommunicationsConfig_Path"];
+                return appSettings["CommunicationsConfig_Path"];
             }
             set
             {
-                ConfigurationManager.AppSettings["CommunicationsConfig_Path"] = value.ToString();
+                appSettings["CommunicationsConfig_Path"] = value.ToString();
             }
         }
         public string RutaUltimoDisenioListadoPersonalizado
         {
             get
             {
-                return ConfigurationManager.AppSettings["PathLastConfigurationCustomList"];
+                return appSettings["PathLastConfigurationCustomList"];
             }
             set
             {
-                ConfigurationManager.AppSettings["PathLastConfigurationCustomList"] = value;
+                appSettings["PathLastConfigurationCustomList"] = value;
             }
         }
         public string RutaFormatosImpresion
         {
             get
             {
-                // Trims backslashes from both ends, so C:\Formats\ becomes C:\Formats. A missing
-                // key throws NullReferenceException here.
-                return ConfigurationManager.AppSettings["PrintFormatsPath"].Trim('\\');
+                // Trims backslashes from both ends, so C:\Formats\ becomes C:\Formats, but keeps the
+                // two that begin a network path. A missing key throws NullReferenceException here.
+                string ruta = appSettings["PrintFormatsPath"];
+                return (ruta.StartsWith("\\\\") ? "\\\\" : string.Empty) + ruta.Trim('\\');
             }
             set
             {
-                ConfigurationManager.AppSettings["PrintFormatsPath"] = value;
+                appSettings["PrintFormatsPath"] = value;
             }
+        }
+        /// <summary>
+        /// Database administrator account, used where the configured database is not valid yet or a
+        /// new one is created.
+        /// </summary>
+        public string UsuarioAdministrador
+        {
+            get { return appSettings["AdminUser"]; }
+        }
+        public string PasswordAdministrador
+        {
+            get { return appSettings["AdminPassword"]; }
         }
         #endregion
 
@@ -203,10 +221,13 @@ namespace GarbeLor
             // None opens the configuration that all users of the executable share, not a per-user
             // file.
             System.Configuration.Configuration cm = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            // Each in-memory key must already exist in the file's appSettings section, because
-            // Settings[key] returns null for an unknown key and setting Value on that null throws.
-            foreach (string key in ConfigurationManager.AppSettings.Keys)
-                cm.AppSettings.Settings[key].Value = ConfigurationManager.AppSettings[key];
+            // A key that the file's appSettings section lacks, such as the default BeepFrecuency
+            // stored on reading, is added to it.
+            foreach (string key in appSettings.Keys)
+                if (cm.AppSettings.Settings[key] == null)
+                    cm.AppSettings.Settings.Add(key, appSettings[key]);
+                else
+                    cm.AppSettings.Settings[key].Value = appSettings[key];
             // Clearing removes every named connection string, so only cnnString, built from the
             // current builder, is written back.
             cm.ConnectionStrings.ConnectionStrings.Clear();

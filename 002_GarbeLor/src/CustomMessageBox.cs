@@ -555,13 +555,14 @@ namespace GarbeLor
         }
 
         /// <summary>
-        /// Each overload builds a fresh dialog, blocks in ShowDialog until a button closes it, and
-        /// returns the result read back from the closed form.
+        /// Each overload builds a fresh dialog, blocks in ShowDialog until a button closes it,
+        /// disposes it, and returns the result read back from the closed form.
         /// </summary>
         public static DialogResult Show(string texto)
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -573,6 +574,7 @@ namespace GarbeLor
             cmsgb.EstadoPitido = pitar;
             cmsgb.ShowDialog();
             cmsgb.EstadoPitido = false;
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -580,6 +582,7 @@ namespace GarbeLor
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto, titulo);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -587,6 +590,7 @@ namespace GarbeLor
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto, botones);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -594,6 +598,7 @@ namespace GarbeLor
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto, titulo, botones);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -601,6 +606,7 @@ namespace GarbeLor
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto, botones, icono);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -608,6 +614,7 @@ namespace GarbeLor
         {
             CustomMessageBox cmsgb = new CustomMessageBox(texto, titulo, botones, icono);
             cmsgb.ShowDialog();
+            cmsgb.Dispose();
             return cmsgb.DialogResult;
         }
 
@@ -631,7 +638,9 @@ namespace GarbeLor
 
         private void Control_MouseMove(object sender, MouseEventArgs e)
         {
-            MoverForm();
+            // Only a move with the left button down drags the window.
+            if (e.Button == MouseButtons.Left)
+                MoverForm();
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 /*
  * Saves and restores the last session choices as XML in scale_config.xml under the main config
- * directory. Only the public fields are written. Guardar creates the directory if it is missing
+ * directory. Only the public fields are written, except the password, which stays in memory. Guardar creates the directory if it is missing
  * and overwrites the file, and Cargar reads it back.
  */
 using System;
@@ -14,6 +14,7 @@ namespace GarbeLor
         public Int32 idEmpresa;
         public string nombreEmpresa;
         public string usuario;
+        [XmlIgnore]
         public string password;                
         public Int32 idTienda;
         public Int32 idBalanzaMaestra;
@@ -43,13 +44,11 @@ namespace GarbeLor
             else
             {
                 XmlSerializer deserializer = new XmlSerializer(typeof(DatosMemorizados));
-                TextReader textReader = new StreamReader(RUTA_FICHERO);
                 DatosMemorizados cm;
                 // A malformed or unrelated file makes the serializer throw
-                // InvalidOperationException, which reaches the caller.
-                cm = (DatosMemorizados)deserializer.Deserialize(textReader);
-                textReader.Close();
-                textReader.Dispose();
+                // InvalidOperationException, which reaches the caller once the file is closed.
+                using (TextReader textReader = new StreamReader(RUTA_FICHERO))
+                    cm = (DatosMemorizados)deserializer.Deserialize(textReader);
                 return cm;
             }
         }

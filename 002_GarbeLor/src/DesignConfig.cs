@@ -1,7 +1,8 @@
 /*
  * Saves and restores login choices as XML in design_config.xml. The file is kept under the LBS
  * config directory, not the main one, so its path depends on Globales finding the \DFS segment.
- * Guardar creates that directory if it is missing and overwrites the file.
+ * Guardar creates that directory if it is missing and overwrites the file; the password is not
+ * written.
  */
 using System;
 using System.IO;
@@ -14,6 +15,7 @@ namespace GarbeLor
         public Int32 companyId;
         public string companyName;
         public string user;
+        [XmlIgnore]
         public string password;
         /// <summary>
         /// Stored as an integer, not a bool, and zero after Cargar when no file exists.
@@ -45,10 +47,9 @@ namespace GarbeLor
             else
             {
                 XmlSerializer deserializer = new XmlSerializer(typeof(DesignConfig));
-                TextReader textReader = new StreamReader(RUTA_FICHERO);
                 DesignConfig cm;
-                cm = (DesignConfig)deserializer.Deserialize(textReader);
-                textReader.Close();
+                using (TextReader textReader = new StreamReader(RUTA_FICHERO))
+                    cm = (DesignConfig)deserializer.Deserialize(textReader);
                 return cm;
             }
         }

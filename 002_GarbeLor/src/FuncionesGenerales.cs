@@ -478,14 +478,14 @@ namespace GarbeLor
             {
                 string conn;
                 // When the configured database is valid, the saved credentials are used; otherwise
-                // the fixed root account is used so the list can still be read.
+                // the administrator account of the settings is used so the list can still be read.
                 if (bdValida)
                 {
                     conn = "Server=" + servidor + "; Port=" + puerto + "; User Id=" + Globales.Config.CadenaConexion.UserID + "; Password=" + Globales.Config.CadenaConexion.Password + "; Connection TimeOut = " + Globales.Config.CadenaConexion.ConnectionTimeout;
                 }
                 else
                 {
-                    conn = "Server=" + servidor + "; Port=" + puerto + "; User Id=root; Password=YOUR_PASSWORD; Connection TimeOut = " + Globales.Config.CadenaConexion.ConnectionTimeout;
+                    conn = "Server=" + servidor + "; Port=" + puerto + "; User Id=" + Globales.Config.UsuarioAdministrador + "; Password=" + Globales.Config.PasswordAdministrador + "; Connection TimeOut = " + Globales.Config.CadenaConexion.ConnectionTimeout;
                 }
                 
                 IDbConnection connection = AccesoDatosGenerico.CreateConnection(null, conn);
@@ -619,7 +619,7 @@ namespace GarbeLor
                     // is then swapped for '.' to give an SQL-ready literal. Example: "12345" with
                     // 2 decimals gives 123.45; in a culture that prints "123,45" the result
                     // becomes "123.45".
-                    cSeparador = Convert.ToChar(Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);
+                    cSeparador = Convert.ToChar(Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                     sAux = Convert.ToString(numDecimal).Replace(cSeparador, '.');
                     retorno = sAux;
                 }
@@ -885,6 +885,8 @@ namespace GarbeLor
                 if (key != null)
                     ruta = key.GetValue("Location").ToString();
             }
+            if (key != null)
+                key.Close();
             return ruta;
         }
 
@@ -945,6 +947,7 @@ namespace GarbeLor
                             AccesoDatosGenerico.Connection.Close();
                             AccesoDatosGenerico.Connection.Dispose();
                         }
+                        connection.Dispose();
                         connection = null;
                         return true;
                     }
@@ -1185,14 +1188,14 @@ namespace GarbeLor
                 // statements below; null becomes an empty name.
                 String bd = (baseDatos ?? String.Empty).Replace("`", "``");
                 // Starts from the configured connection string to keep its other options,
-                // overrides server, port and account, and removes the database entry so the
-                // connection does not select a schema that may not exist yet.
+                // overrides server, port and account (the settings' administrator), and removes the
+                // database entry so the connection does not select a schema that may not exist yet.
                 MySqlConnectionStringBuilder csb = new MySqlConnectionStringBuilder(Globales.Config.CadenaConexion.ToString());
                 csb.Server = servidor;
                 // A non-numeric port throws FormatException here, which propagates to the caller.
                 csb.Port = Convert.ToInt32(puerto);
-                csb.UserID = "root";
-                csb.Password = "YOUR_PASSWORD";
+                csb.UserID = Globales.Config.UsuarioAdministrador;
+                csb.Password = Globales.Config.PasswordAdministrador;
                 csb.Remove("database");
                 conn = AccesoDatosGenerico.CreateConnection(null, csb.ToString());
                 if (conn.State != ConnectionState.Open)
@@ -1225,9 +1228,9 @@ namespace GarbeLor
             // after the output has been read.
             fichero = pathTemporal + "\\batch.bat";
             StreamWriter w = new StreamWriter(fichero);
-            // Changes into the installation's bin folder so the mysql command below resolves to
-            // that client.
-            w.WriteLine("cd " + sRutaMySQL + "bin");
+            // Changes drive and folder into the installation's bin folder so the mysql command
+            // below resolves to that client.
+            w.WriteLine("cd /d " + sRutaMySQL + "bin");
             // The script is fed through input redirection. Host, port, database and script path
             // are each quoted by ArgumentoBatch.
             w.WriteLine("mysql -h " + ArgumentoBatch(servidor) + " --port=" + ArgumentoBatch(puerto) + " -pYOUR_PASSWORD -u user " + ArgumentoBatch(baseDatos) + " < " + ArgumentoBatch(sqlBaseDatos));

@@ -15,8 +15,8 @@ namespace GarbeLor
         public Etiquetadora etiquetadora = new Etiquetadora();
         public TalonCaja talonCaja = new TalonCaja();
         /// <summary>
-        /// This flag is serialized too, so the file stores whatever value it held when Guardar ran,
-        /// and Cargar reads that value back.
+        /// This flag is serialized too, but Cargar sets it to true whenever a saved file was read,
+        /// whatever value the file holds.
         /// </summary>
         public bool existe = true;
 
@@ -59,10 +59,10 @@ namespace GarbeLor
             else
             {
                 XmlSerializer deserializer = new XmlSerializer(typeof(PrinterConfig));
-                TextReader textReader = new StreamReader(RUTA_FICHERO);
                 PrinterConfig cm;
-                cm = (PrinterConfig)deserializer.Deserialize(textReader);
-                textReader.Close();
+                using (TextReader textReader = new StreamReader(RUTA_FICHERO))
+                    cm = (PrinterConfig)deserializer.Deserialize(textReader);
+                cm.existe = true;
                 return cm;
             }
         }

@@ -633,10 +633,12 @@ namespace GarbeLor
                 // si el control (label por ejemplo) es una etiqueta de un tabPage (pestaña)
                 // de un tabControl, entonces no se puede quitar solamente a una etiqueta,
                 // hay que ocultar todos los controles de la pestaña uno a uno
-                if (!tControl.Visible & tControl.GetType().Name == "TabPage")
+                if (!visible & !modificable & tControl.GetType().Name == "TabPage")
                 {
-                    // Only a control whose runtime type name is exactly TabPage reaches this
-                    // point, and then the page itself and everything inside it are locked down.
+                    // Only a TabPage (exact runtime type name) that the row leaves hidden reaches
+                    // this point; the row's values decide, because Visible also reads false on a
+                    // page that is not selected or on a hidden form. The page itself and
+                    // everything inside it are then locked down.
                     BloquearControles(tControl);
                 }
             }

@@ -1,9 +1,10 @@
 /*
  * Shows a "please wait" window with a clock on its own thread, so the caller keeps working, and
- * closes it on request. MostrarReloj stores the text in a static field, starts a thread that
- * builds the form and runs it modally, and pauses the caller for one second. OcultarReloj reaches
- * the form through the static reference and sends the close to the form's thread. When ShowDialog
- * returns, that thread disposes the form and clears the reference.
+ * closes it on request. MostrarReloj closes a window still open from an earlier call, stores the
+ * text in a static field, starts a thread that builds the form and runs it modally, and pauses the
+ * caller until the form is shown. OcultarReloj reaches the form through the static reference,
+ * sends the close to the form's thread and waits for that thread, which disposes the form and
+ * clears the reference when ShowDialog returns.
  */
 using System.Windows.Forms;
 using System.Threading;
@@ -40,6 +41,8 @@ namespace GarbeLor
         }
 
         private static string sTextoVentana = string.Empty;
+        private static Thread OpenFormThread;
+        private static readonly AutoResetEvent formularioMostrado = new AutoResetEvent(false);
 
         /// <summary>
         /// Runs on the worker thread; ShowDialog gives this thread its own message loop and blocks
@@ -49,6 +52,7 @@ namespace GarbeLor
         {
             frmFormulario = new frmEspera(sTextoVentana);
             frmFormulario.Opacity = 0.99;
+            frmFormulario.Shown += delegate { formularioMostrado.Set(); };
             frmFormulario.ShowDialog();
             frmFormulario.Dispose();
             frmFormulario = null;
@@ -71,13 +75,14 @@ namespace GarbeLor
 
         public static void MostrarReloj(string sTextoVentana_)
         {
+            OcultarReloj();
             sTextoVentana = sTextoVentana_;
             
-            Thread OpenFormThread = new Thread(new ThreadStart(MostrarFormulario));
+            OpenFormThread = new Thread(new ThreadStart(MostrarFormulario));
             OpenFormThread.Start();
-            // Gives the worker thread time to create the form; until then frmFormulario is null
-            // and OcultarReloj does nothing.
-            Thread.Sleep(1000);
+            // Waits until the worker thread has shown the form, so that frmFormulario is set and its
+            // window exists when OcultarReloj sends the close.
+            formularioMostrado.WaitOne();
         }
 
         public static void OcultarReloj()
@@ -85,6 +90,7 @@ namespace GarbeLor
             if (frmFormulario != null)
             {
                 frmFormulario.CerrarFormulario();
+                OpenFormThread.Join();
             }
         }
 

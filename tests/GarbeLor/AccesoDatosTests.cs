@@ -49,6 +49,28 @@ namespace DFS.Tests.GarbeLor
             Assert.Equal("Tienda norte", Bd.Valor("select Nombre from dat_tienda where IdTienda = @p0", 902));
             DataSet leido = AccesoDatosGenerico.EjecutaQuery(con, new DataSet(), "dat_tienda", "select Nombre from dat_tienda");
             Assert.Equal("Tienda norte", leido.Tables["dat_tienda"].Rows[0]["Nombre"]);
+
+            DbDataAdapter sinSentencia = AccesoDatosGenerico.CreateDataAdapter();
+            sinSentencia.SelectCommand = (DbCommand)AccesoDatosGenerico.CreateCommand(con, "select IdEmpresa, IdTienda, Nombre from dat_tienda");
+            DataTable tabla = new DataTable();
+            sinSentencia.Fill(tabla);
+            tabla.Rows.Add(1, 903, "Tienda sur");
+            sinSentencia.Update(tabla);
+            Assert.Equal("Tienda sur", Bd.Valor("select Nombre from dat_tienda where IdTienda = @p0", 903));
+        }
+
+        [Fact]
+        public void SinConexionLaCreaYLaCierraAlTerminar()
+        {
+            string contar = "select count(*) from information_schema.processlist where user = 'user'";
+            long antes = Convert.ToInt64(Bd.Valor(contar));
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal(1L, Convert.ToInt64(AccesoDatosGenerico.EjecutaScalar(null, "select 1")));
+                Assert.Single(AccesoDatosGenerico.EjecutaQuery(null, "select 1").Tables);
+                Assert.Equal(0, AccesoDatosGenerico.EjecutaNonQuery(null, "do 1"));
+            }
+            Assert.InRange(Convert.ToInt64(Bd.Valor(contar)), 0, antes + 1);
         }
 
         [Fact]

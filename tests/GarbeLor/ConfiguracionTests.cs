@@ -24,16 +24,23 @@ namespace DFS.Tests.GarbeLor
             try
             {
                 config.CadenaConexion.Database = "otra_tienda";
+                config.PitidosAplicacion = true;
+                config.RutaFormatosImpresion = @"\\servidor\formatos\";
+                Assert.True(config.PitidosAplicacion);
+                Assert.Equal(@"\\servidor\formatos", config.RutaFormatosImpresion);
                 config.Guardar();
 
                 Configuration guardada = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 Assert.Equal("1", guardada.AppSettings.Settings["multitienda"].Value);
+                Assert.Equal("1", guardada.AppSettings.Settings["AppManBeep"].Value);
                 Assert.Contains("database=otra_tienda", guardada.ConnectionStrings.ConnectionStrings["cnnString"].ConnectionString);
                 Assert.Contains("provider=\"Provider MySQL\"", guardada.ConnectionStrings.ConnectionStrings["cnnString"].ConnectionString);
             }
             finally
             {
                 File.WriteAllText(fichero, original);
+                config.PitidosAplicacion = false;
+                config.RutaFormatosImpresion = @"\Formatos\";
             }
         }
 
@@ -47,8 +54,9 @@ namespace DFS.Tests.GarbeLor
                 Assert.Null(DatosMemorizados.Cargar().usuario);
                 Assert.Equal(0, DesignConfig.Cargar().rememberUser);
 
-                new DatosMemorizados { usuario = "ana", idTienda = 2, idiomaLBS = "es" }.Guardar();
-                PrinterConfig impresoras = new PrinterConfig();
+                new DatosMemorizados { usuario = "ana", password = "clave1234", idTienda = 2, idiomaLBS = "es" }.Guardar();
+                Assert.DoesNotContain("clave1234", File.ReadAllText(ficheros[0]));
+                PrinterConfig impresoras = PrinterConfig.Cargar();
                 impresoras.etiquetadora.contraste = 7;
                 impresoras.Guardar();
                 new DesignConfig { user = "ana", rememberUser = 1, language = "fr" }.Guardar();

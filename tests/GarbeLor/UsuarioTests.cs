@@ -78,6 +78,9 @@ namespace DFS.Tests.GarbeLor
             avanzado.Controls.Add(new Label { Name = "lblTitulo" });
             avanzado.Controls.Add(new TextBox { Name = "txtClave" });
             pestanas.TabPages.Add(avanzado);
+            TabPage general = new TabPage { Name = "tabGeneral" };
+            general.Controls.Add(new TextBox { Name = "txtGeneral" });
+            pestanas.TabPages.Add(general);
             form.Controls.Add(new Button { Name = "btnBorrar", Text = "Borrar" });
             form.Controls.Add(new TextBox { Name = "txtNombre" });
             form.Controls.Add(new Label { Name = "lblNombre", Text = "Nombre" });
@@ -93,6 +96,7 @@ namespace DFS.Tests.GarbeLor
             Bd.Ejecutar(insertar, "txtNombre", 1, 0, null, "Vendedor", "frmPermisos");
             Bd.Ejecutar(insertar, "lblNombre", 1, 1, "Cliente", "Vendedor", "frmPermisos");
             Bd.Ejecutar(insertar, "tabAvanzado", 0, 0, null, "Vendedor", "frmPermisos");
+            Bd.Ejecutar(insertar, "tabGeneral", 1, 0, null, "Vendedor", "frmPermisos");
 
             using (Form form = FormularioConControles())
             {
@@ -111,6 +115,9 @@ namespace DFS.Tests.GarbeLor
                 pestana.Visible = true;
                 Assert.False(Comun.Buscar(form, "txtClave").Enabled);
                 Assert.True(Comun.Buscar(form, "lblTitulo").Enabled);
+
+                ((TabControl)Comun.Buscar(form, "tabOpciones")).SelectedIndex = 1;
+                Assert.True(Comun.Buscar(form, "txtGeneral").Visible);
             }
 
             using (Form form = FormularioConControles())

@@ -38,22 +38,24 @@ namespace DFS.Tests.GarbeLor
         public void CustomMessageBox_MuestraTituloIconoYBotones()
         {
             Control cancelar = null, icono = null;
+            Image imagen = null;
             string titulo = null, texto = null;
             Comun.Vigilante v = Comun.AlAbrirse<CustomMessageBox>(f =>
             {
                 cancelar = Comun.Buscar(f, "btnCancelar");
                 icono = Comun.Buscar(f, "picIcono");
+                imagen = ((PictureBox)icono).Image;
                 titulo = ((Grouper)Comun.Buscar(f, "gbxMessage")).GroupTitle;
                 texto = Comun.Buscar(f, "lblMensaje").Text;
                 f.GetType().GetMethod("Control_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(f, new object[] { Comun.Buscar(f, "lblMensaje"), new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0) });
+                    .Invoke(f, new object[] { Comun.Buscar(f, "lblMensaje"), new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0) });
                 ((Button)Comun.Buscar(f, "btnAceptar")).PerformClick();
             });
 
             Assert.Equal(DialogResult.OK, CustomMessageBox.Show("Hecho", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information));
             v.Comprobar();
             Assert.Null(cancelar);
-            Assert.NotNull(((PictureBox)icono).Image);
+            Assert.NotNull(imagen);
             Assert.Equal("Aviso", titulo);
             Assert.Equal("Hecho", texto);
 

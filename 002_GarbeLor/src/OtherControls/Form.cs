@@ -20,7 +20,7 @@ namespace GarbeLor.OtherControls
                     this.StartPosition = FormStartPosition.Manual;
                     // Example: on a 1920×1080 first entry of Screen.AllScreens, an 800×600 form is
                     // placed at (560, 240).
-                    this.Location = new Point((Screen.AllScreens[0].Bounds.Width - this.Width) / 2, (Screen.AllScreens[0].Bounds.Height - this.Height) / 2);
+                    this.Location = new Point(Screen.AllScreens[0].Bounds.X + (Screen.AllScreens[0].Bounds.Width - this.Width) / 2, Screen.AllScreens[0].Bounds.Y + (Screen.AllScreens[0].Bounds.Height - this.Height) / 2);
                 }
 
                 foreach (Control c in this.Controls)
