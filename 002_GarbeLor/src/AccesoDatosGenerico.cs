@@ -123,7 +123,6 @@ namespace GarbeLor
             string proveedor = Globales.Config.CadenaConexion.Provider;
             try
             {
-
                 if (con != null)
                 {
                     if (con.State == ConnectionState.Open)

@@ -1,7 +1,7 @@
 /*
  * Saves and restores the last session choices as XML in scale_config.xml under the main config
- * directory. Only the public fields are written, except the password, which stays in memory. Guardar creates the directory if it is missing
- * and overwrites the file, and Cargar reads it back.
+ * directory. Only the public fields are written, except the password, which stays in memory.
+ * Guardar creates the directory if it is missing and overwrites the file, and Cargar reads it back.
  */
 using System;
 using System.IO;
