@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts MariaDB on loopback and prepares what the code expects of it: root with the password the
 # code uses for root, the account 'user' that the code grants to, and the database sys_datos_dfs
-# made from the template 002_GarbeLor/Files/sys_datos_dfs_adm.sql.
+# made from the template GarbeLor/Files/sys_datos_dfs_adm.sql.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 if ! mysqladmin ping >/dev/null 2>&1; then
@@ -15,4 +15,4 @@ CREATE DATABASE IF NOT EXISTS sys_datos_dfs CHARACTER SET 'utf8' COLLATE 'utf8_g
 GRANT ALL PRIVILEGES ON sys_datos_dfs.* TO 'user'@'%';
 FLUSH PRIVILEGES;
 SQL
-mysql -uroot -pYOUR_PASSWORD sys_datos_dfs < 002_GarbeLor/Files/sys_datos_dfs_adm.sql
+mysql -uroot -pYOUR_PASSWORD sys_datos_dfs < GarbeLor/Files/sys_datos_dfs_adm.sql
