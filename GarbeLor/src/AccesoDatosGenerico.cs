@@ -330,7 +330,7 @@ namespace GarbeLor
             // En función del tipo especificado en el fichero de configuración, crear un tipo de comando también allí especificado
             switch (Globales.Config.CadenaConexion.Provider)
             {
-                case provider_sqlclient: iDbCommand = (IDbCommand)new SqlCommand();
+                case provider_sqlclient: iDbCommand = new SqlCommand();
                     break;
 
                 case provider_oledb: iDbCommand = new OleDbCommand();
@@ -977,7 +977,7 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 AbreConexion(con);
 
                 // Obtener el número de filas afectadas por la ejecución del comando
-                respuesta = System.Convert.ToInt32(comando.ExecuteNonQuery());
+                respuesta = comando.ExecuteNonQuery();
 
             }
             catch (AbrirConexionException error)
@@ -1025,7 +1025,7 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
                 cmd.Connection = con;
 
                 // nº de filas afectadas por la ejecución del comando
-                respuesta = System.Convert.ToInt32(cmd.ExecuteNonQuery());
+                respuesta = cmd.ExecuteNonQuery();
 
             }
             catch (AbrirConexionException error)
@@ -1066,13 +1066,13 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
             byte[] pass = Encoding.UTF8.GetBytes(password);
 
             // Codificar el password, utilizando el método "ComputeHash"
-            byte[] shaedPass = csp.ComputeHash(pass);
+            byte[] hashedPass = csp.ComputeHash(pass);
 
             // limpiar la variable declarada anteriormente
             csp.Clear();
 
             // Convertir el resultado a formato Base64
-            string encodedPass = Convert.ToBase64String(shaedPass);
+            string encodedPass = Convert.ToBase64String(hashedPass);
 
             // Devolver el resultado
             return encodedPass;
@@ -1093,13 +1093,13 @@ default: throw new Exception(GarbeLor.Traducciones.MensajesDFS.ProveedorIncorrec
             byte[] pass = Encoding.UTF8.GetBytes(password);
 
             // Codificar el password, utilizando el método "ComputeHash"
-            byte[] shaedPass = csp.ComputeHash(pass);
+            byte[] hashedPass = csp.ComputeHash(pass);
 
             // limpiar la variable declarada anteriormente
             csp.Clear();
 
             // Convertir el resultado a formato Base64
-            string encodedPass = Convert.ToBase64String(shaedPass);
+            string encodedPass = Convert.ToBase64String(hashedPass);
 
             // Devolver el resultado
             return encodedPass;

@@ -192,8 +192,7 @@ namespace GarbeLor
                 // NombreUsuario gets the language, and EjecutaNonQuery's result is returned
                 // unchanged to the caller.
                 string strSQL = "update sys_seg_usuario set IdiomaVendedor = '" + EscaparValorSql(idioma) + "' where NombreUsuario = '" + EscaparValorSql(nombreUsuario) + "'";
-                int result = AccesoDatosGenerico.EjecutaNonQuery(conexion, strSQL);
-                return result;
+                return AccesoDatosGenerico.EjecutaNonQuery(conexion, strSQL);
             }
             /// <summary>
             /// Metodo que guarda el idioma del usuario para que la proxima vez que entre se abra con este idioma
@@ -343,9 +342,7 @@ namespace GarbeLor
                 // Built in the Gregorian calendar and outside the try block, so a day that does
                 // not exist, such as 31 in month 2, throws the framework's out-of-range exception
                 // instead of "Format not valid".
-                DateTime newDt = new DateTime(year, month, day);
-
-                return newDt;
+                return new DateTime(year, month, day);
             }
             /// <summary>
             /// Create Gregorian DateTime type variable from a Persian date value (yyyy/MM/dd)
@@ -375,9 +372,7 @@ namespace GarbeLor
                 {
                     // Passing the calendar makes the constructor read year, month and day as
                     // Persian values and produce the equivalent Gregorian DateTime.
-                    DateTime newDt = new DateTime(year, month, day, persianConver);
-
-                    return newDt;
+                    return new DateTime(year, month, day, persianConver);
                 }
                 catch
                 {
@@ -402,7 +397,7 @@ namespace GarbeLor
                     // The result is thrown away; the date counts as valid only when
                     // ConvertToDateTime neither fails to parse it nor rejects it as a Gregorian
                     // date.
-                    DateTime newDt = ConvertToDateTime(fechaGrogriana, formato);
+                    ConvertToDateTime(fechaGrogriana, formato);
                 }
                 catch
                 {
@@ -423,7 +418,7 @@ namespace GarbeLor
                 {
                     // Same pattern as the Gregorian check: valid means ConvertToGregorian returned
                     // without throwing either of its errors.
-                    DateTime newDt = ConvertToGregorian(fechaPersa);
+                    ConvertToGregorian(fechaPersa);
                 }
                 catch
                 {
@@ -451,8 +446,7 @@ namespace GarbeLor
                 // result holds Persian numbers, such as a year around 1400, for display rather
                 // than the same instant in time. Milliseconds and DateTimeKind are not carried
                 // over.
-                DateTime newDt = new DateTime(year, month, day, hour, minute, second);
-                return newDt;
+                return new DateTime(year, month, day, hour, minute, second);
             }
 
 
@@ -473,7 +467,7 @@ namespace GarbeLor
         {
             // Declared outside the try block so the catch can still bind whatever was loaded; it
             // is null when the query itself failed.
-            DataTable dt2 = null;
+            DataTable dtBasesDatos = null;
             try
             {
                 string conn;
@@ -492,7 +486,7 @@ namespace GarbeLor
                 string sSQL = "SHOW DATABASES;";
                 // SHOW DATABASES returns a single column of schema names, read below through
                 // column index 0.
-                dt2 = AccesoDatosGenerico.EjecutaQuery(connection, sSQL).Tables[0];
+                dtBasesDatos = AccesoDatosGenerico.EjecutaQuery(connection, sSQL).Tables[0];
                 // Closed right after the query; the DataTable is disconnected, so the combo works
                 // without an open connection.
                 connection.Close();
@@ -503,14 +497,14 @@ namespace GarbeLor
                 // Each removal steps i back so the row that moves into the freed position is
                 // examined next. The selection check below still compares the name read before the
                 // removal.
-                while (i < dt2.Rows.Count)
+                while (i < dtBasesDatos.Rows.Count)
                 {
-                    string sBD = Convert.ToString(dt2.Rows[i][0]).ToLower();
+                    string sBD = Convert.ToString(dtBasesDatos.Rows[i][0]).ToLower();
                     // Schemas whose names start with sys_transacciones, information_schema, mysql
                     // or test, and the schema named exactly sys_datos, are never offered.
                     if (sBD.StartsWith("sys_transacciones") || sBD.StartsWith("information_schema") || sBD.StartsWith("mysql") || sBD.StartsWith("test") || sBD.Equals("sys_datos"))
                     {
-                        dt2.Rows.RemoveAt(i);
+                        dtBasesDatos.Rows.RemoveAt(i);
                         --i;
                     }
                     // The row to preselect is databaseAux when one is given, otherwise
@@ -528,9 +522,9 @@ namespace GarbeLor
                     ++i;
                 }
 
-                cboBasesDeDatos.DataSource = dt2;
-                cboBasesDeDatos.ValueMember = dt2.Columns[0].ColumnName;
-                cboBasesDeDatos.DisplayMember = dt2.Columns[0].ColumnName;
+                cboBasesDeDatos.DataSource = dtBasesDatos;
+                cboBasesDeDatos.ValueMember = dtBasesDatos.Columns[0].ColumnName;
+                cboBasesDeDatos.DisplayMember = dtBasesDatos.Columns[0].ColumnName;
                 // If every row was filtered out, selecting index 0 on the empty list throws and
                 // the catch branch runs.
                 cboBasesDeDatos.SelectedIndex = iAux;
@@ -538,8 +532,9 @@ namespace GarbeLor
             catch
             {
                 // Any failure, such as an unreachable server or wrong credentials, leaves the
-                // combo bound to dt2 with its member names cleared, and no message is shown.
-                cboBasesDeDatos.DataSource = dt2;
+                // combo bound to dtBasesDatos with its member names cleared, and no message is
+                // shown.
+                cboBasesDeDatos.DataSource = dtBasesDatos;
                 cboBasesDeDatos.ValueMember = String.Empty;
                 cboBasesDeDatos.DisplayMember = String.Empty;
                 cboBasesDeDatos.Refresh();
@@ -563,13 +558,13 @@ namespace GarbeLor
                 string conn = "Server=" + servidor + "; Port=" + puerto + "; User Id=" + Globales.Config.CadenaConexion.UserID + "; Password=" + Globales.Config.CadenaConexion.Password + "; Connection TimeOut = " + Globales.Config.CadenaConexion.ConnectionTimeout;
                 IDbConnection connection = AccesoDatosGenerico.CreateConnection(null, conn);
                 string sSQL = "SHOW DATABASES;";
-                DataTable dt2 = AccesoDatosGenerico.EjecutaQuery(connection, sSQL).Tables[0];
+                DataTable dtBasesDatos = AccesoDatosGenerico.EjecutaQuery(connection, sSQL).Tables[0];
                 connection.Close();
                 connection.Dispose();
 
-                for (int i = 0; i < dt2.Rows.Count; i++)
+                for (int i = 0; i < dtBasesDatos.Rows.Count; i++)
                 {
-                    string sBD = Convert.ToString(dt2.Rows[i][0]).ToLower();
+                    string sBD = Convert.ToString(dtBasesDatos.Rows[i][0]).ToLower();
                     if (sBD.Equals(baseDatos))
                         existe = true;
                 }
@@ -599,7 +594,6 @@ namespace GarbeLor
                 decimal numDecimal;
                 int iAux;
                 char cSeparador;
-                object sAux;
 
                 //si no permitimos nulls pongo la cadena a 0 por defecto para que no salga error
                 if (!PermiteNulo)
@@ -620,8 +614,7 @@ namespace GarbeLor
                     // 2 decimals gives 123.45; in a culture that prints "123,45" the result
                     // becomes "123.45".
                     cSeparador = Convert.ToChar(Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
-                    sAux = Convert.ToString(numDecimal).Replace(cSeparador, '.');
-                    retorno = sAux;
+                    retorno = Convert.ToString(numDecimal).Replace(cSeparador, '.');
                 }
 
                 // Callers receive mixed types: the string NULL, the integer 0 or a numeric string.
@@ -664,13 +657,13 @@ namespace GarbeLor
                 if (iNumeroDecimales >= 0)
                 {
                     //Si el numero de decimales que queremos obtener es mayor o igual a 0 calculamos el divisor para los decimales
-                    int.TryParse(Convert.ToString(Math.Pow(Convert.ToDouble(10), Convert.ToDouble(iNumeroDecimales))), out div);
+                    int.TryParse(Convert.ToString(Math.Pow(10, iNumeroDecimales)), out div);
                 }
                 else
                     div = 0;
 
                 //obtenemos el valor decimal de la cadena sin formato (cantidad de bd)
-                retorno = (Decimal)num / (Decimal)div;
+                retorno = (Decimal)num / div;
                 //si es menos le sumamos el signo requerido 
                 retorno = positivo * retorno;
 
@@ -823,8 +816,7 @@ namespace GarbeLor
                 // Decodes with the same UI-culture code page as ConvertirCadenaEnBytes, so a round
                 // trip gives back the original text only while the interface language stays the
                 // same.
-                string sCadena = Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.ANSICodePage).GetString(aBytes);
-                return sCadena;
+                return Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.ANSICodePage).GetString(aBytes);
             }
             catch (Exception e)
             {
@@ -1172,9 +1164,9 @@ namespace GarbeLor
 
         private static void ComprobarErrores(List<String> lstErrores, String sMensajeError)
         {
-            foreach (Object exc in lstErrores)
+            foreach (Object error in lstErrores)
             {
-                sMensajeError += "\n - " + exc.ToString();
+                sMensajeError += "\n - " + error.ToString();
             }
             CustomMessageBox.Show(sMensajeError, AccesoMensajes.ObtenerTraduccion("Titulo_Aplicacion"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -1335,20 +1327,20 @@ namespace GarbeLor
         {
             // Checks four process names; if any one of them is running, the result is true.
             bool existeAplicacionAbierta = false;
-            Process[] datos = Process.GetProcessesByName("DLD");
-            if (datos.Length > 0)
+            Process[] procesos = Process.GetProcessesByName("DLD");
+            if (procesos.Length > 0)
                 existeAplicacionAbierta = true;
 
-            datos = Process.GetProcessesByName("DGI");
-            if (datos.Length > 0)
+            procesos = Process.GetProcessesByName("DGI");
+            if (procesos.Length > 0)
                 existeAplicacionAbierta = true;
 
-            datos = Process.GetProcessesByName("RGI");
-            if (datos.Length > 0)
+            procesos = Process.GetProcessesByName("RGI");
+            if (procesos.Length > 0)
                 existeAplicacionAbierta = true;
 
-            datos = Process.GetProcessesByName("SchedulerComs");
-            if (datos.Length > 0)
+            procesos = Process.GetProcessesByName("SchedulerComs");
+            if (procesos.Length > 0)
                 existeAplicacionAbierta = true;
 
             return existeAplicacionAbierta;

@@ -611,9 +611,9 @@ namespace GarbeLor
         /// control whose Name equals boton. The walk continues after a match, so several controls
         /// with that name in different containers are all updated.
         /// </summary>
-        private static void HabilitarControl(Control tControl, string boton, bool visible, bool modificable, string textoOpcional)
+        private static void HabilitarControl(Control tControl, string idControl, bool visible, bool modificable, string textoOpcional)
         {
-            if (tControl.Name == boton)
+            if (tControl.Name == idControl)
             {
                 // The stored text replaces the control's caption only when it is non-empty; an
                 // empty Texto keeps the current text.
@@ -646,7 +646,7 @@ namespace GarbeLor
             {
                 foreach (Control tHijo in tControl.Controls)
                 {
-                    HabilitarControl(tHijo, boton, visible, modificable, textoOpcional);
+                    HabilitarControl(tHijo, idControl, visible, modificable, textoOpcional);
                 }
             }
         }

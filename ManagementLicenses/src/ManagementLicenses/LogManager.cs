@@ -139,7 +139,7 @@ namespace ManagementLicenses
             FileInfo fichero = new FileInfo(getRutaLog() + "\\logAplicacion.log");
             if (fichero.Exists)
             {
-                if (((fichero.Length) / 1024) >= Convert.ToDouble(LogManager.tamanioMaxFichLog))
+                if (fichero.Length / 1024 >= LogManager.tamanioMaxFichLog)
                 {
                     for (int i = LogManager.numeroMaxLogs - 1; i > 0; i--)
                     {
