@@ -608,8 +608,8 @@ namespace GarbeLor
 
         /// <summary>
         /// Recursively visits tControl and every descendant and applies one permission row to each
-        /// control whose Name equals boton. The walk continues after a match, so several controls
-        /// with that name in different containers are all updated.
+        /// control whose Name equals idControl. The walk continues after a match, so several
+        /// controls with that name in different containers are all updated.
         /// </summary>
         private static void HabilitarControl(Control tControl, string idControl, bool visible, bool modificable, string textoOpcional)
         {
